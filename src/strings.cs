@@ -42,10 +42,7 @@ namespace TpsViewIRC5YUMIHand {
                     // suffix. If the resource file is renamed or moved to another namespace, this
                     // string has to change with it, or every lookup throws
                     // MissingManifestResourceException.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("TpsViewIRC5YUMIHand.strings", typeof(strings).Assembly);
-                    // The manager is built into a local first and only then stored, so another
-                    // reader never sees a half-set field.
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("TpsViewIRC5YUMIHand.strings", typeof(strings).Assembly);
                 }
                 return resourceMan;
             }

@@ -38,10 +38,7 @@ namespace TpsViewIRC5YUMIHand.si {
                     // The base name includes the ".si" folder namespace and the ".si" file part.
                     // It must match the manifest name of the embedded resource exactly, or every
                     // property here throws MissingManifestResourceException on first read.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("TpsViewIRC5YUMIHand.si.strings.si", typeof(strings_si).Assembly);
-                    // Stored only after the manager is fully built, so a concurrent reader gets
-                    // either null or a usable manager.
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("TpsViewIRC5YUMIHand.si.strings.si", typeof(strings_si).Assembly);
                 }
                 return resourceMan;
             }
